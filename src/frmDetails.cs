@@ -82,16 +82,16 @@ namespace Complete_solution
             usastate[3] = ("Arkansas");
             usastate[4] = ("California");
             usastate[5] = ("Colorado");
-            usastate[6] = (" Connecticut");
+            usastate[6] = ("Connecticut");
 	        usastate[7] = ("Delaware");
             usastate[8] = ("Florida");
             usastate[9] = ("Georgia");
             usastate[10] = ("Hawaii");
-            usastate[11] = (" Idaho");
+            usastate[11] = ("Idaho");
             usastate[12] = ("Illinois");
-            usastate[13] = (" Indiana");
-            usastate[14] = (" Iowa");
-            usastate[15] = (" Kansas");
+            usastate[13] = ("Indiana");
+            usastate[14] = ("Iowa");
+            usastate[15] = ("Kansas");
             usastate[16] = ("Kentucky");
             usastate[17] = ("Louisiana");
             usastate[18] = ("Maine");
@@ -137,7 +137,7 @@ namespace Complete_solution
             canadastate[9] = ("Prince Edward Island");
             canadastate[10] = ("Northwest Territories");
             canadastate[11] = ("Yukon");
-            canadastate[12] = ("Flag of Nunavut.svg Nunavut");            
+            canadastate[12] = ("Nunavut");            
             
         }
         private void SumitControl_Click(object sender, EventArgs e)
