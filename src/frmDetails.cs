@@ -216,7 +216,7 @@ namespace Complete_solution
                                         // current culture.
                                         smail.Body = "Name=" + txtCName.Text + "\r\n   ProductID=" + txtproductid.Text + "\r\n  registration Date=" + DateTime.Now + "\r\nEmail ID=" + txtEmailID.Text;
                                         var sTmp = new Net.Mail.SmtpClient();
-                                        sTmp.Host = "smtp.gmail.com";
+                                        sTmp.Host = ConfigurationManager.AppSettings["SmtpHost"];
                                         // Port 587 with EnableSsl makes SmtpClient upgrade the
                                         // connection with STARTTLS.
                                         sTmp.Port = 587;
