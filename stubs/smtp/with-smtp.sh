@@ -7,7 +7,7 @@ root=$(cd "$(dirname "$0")/../.." && pwd)
 state="$root/.smtp"
 mkdir -p "$state"
 if [ ! -f "$state/cert.pem" ]; then
-  openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj /CN=localhost \
+  openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=localhost/O=SMTP stand-in $(date +%s%N)" \
     -addext subjectAltName=DNS:localhost -keyout "$state/key.pem" -out "$state/cert.pem" 2>/dev/null
 fi
 cert-sync --user "$state/cert.pem" >/dev/null
