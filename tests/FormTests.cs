@@ -137,23 +137,23 @@ namespace Complete_solution.Tests
             {
                 int mailed = MailReceived().Length;
                 var submit = Find<Control>(form, "SubmitControl");
-                foreach (var field in new[] { "txtCName", "txtcontactNo", "cmbCountry", "txtPostalCode", "txtEmailID" })
+                var checks = new[]
                 {
-                    var control = Find<Control>(form, field);
+                    new[] { "txtCName", "Please Enter name." },
+                    new[] { "txtcontactNo", "Please Enter contact number." },
+                    new[] { "cmbCountry", "Please Select country name." },
+                    new[] { "txtPostalCode", "Please Enter your Zip code." },
+                    new[] { "txtEmailID", "Please Enter your valid emailID." },
+                };
+                foreach (var check in checks)
+                {
+                    var control = Find<Control>(form, check[0]);
                     var filled = control.Text;
                     if (control is ComboBox)
                         ((ComboBox)control).SelectedIndex = 0;
                     else
                         control.Text = "";
-                    var expected = new Dictionary<string, string>
-                    {
-                        { "txtCName", "Please Enter name." },
-                        { "txtcontactNo", "Please Enter contact number." },
-                        { "cmbCountry", "Please Select country name." },
-                        { "txtPostalCode", "Please Enter your Zip code." },
-                        { "txtEmailID", "Please Enter your valid emailID." },
-                    }[field];
-                    Assert.Equal(new[] { expected }, ClickAndReadMessageBoxes(submit));
+                    Assert.Equal(new[] { check[1] }, ClickAndReadMessageBoxes(submit));
                     control.Text = filled;
                 }
                 Assert.Equal(mailed, MailReceived().Length);
