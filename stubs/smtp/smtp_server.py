@@ -27,7 +27,7 @@ context.load_cert_chain(args.cert, args.key)
 def authenticator(server, session, envelope, mechanism, auth_data):
     ok = (isinstance(auth_data, LoginPassword) and auth_data.login.decode() == args.user
           and auth_data.password.decode() == args.password)
-    return AuthResult(success=ok)
+    return AuthResult(success=ok, handled=False)  # a refusal answers 535
 
 
 controller = Controller(Mailbox(args.maildir), hostname='localhost', port=args.port,
