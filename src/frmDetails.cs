@@ -57,7 +57,7 @@ namespace Complete_solution
         /// Sizes match the entries fillstate writes. A slot left unfilled stays null, and
         /// cmbstate.Items.Add(null) throws ArgumentNullException when that country is chosen.
         /// </summary>
-        string[] usastate = new string[47];
+        string[] usastate = new string[50];
         string[] canadastate = new string[13];
         public string keycontact
         {
@@ -124,6 +124,9 @@ namespace Complete_solution
             usastate[44] = ("Washington");
             usastate[45] = ("West Virginia");
             usastate[46] = ("Virginia");
+            usastate[47] = ("Vermont");
+            usastate[48] = ("Wisconsin");
+            usastate[49] = ("Wyoming");
 
             canadastate[0] = ("Ontario");
             canadastate[1] = ("Quebec");
@@ -201,9 +204,8 @@ namespace Complete_solution
                                 }
                                 else
                                 {
-                                    // The catch also covers Process.Start, so a failure opening
-                                    // the page shows "Please try again." after the mail has
-                                    // already gone.
+                                    // A failure opening the page is caught on its own, so the
+                                    // outer catch tells only of details that were not sent.
                                     try
                                     {
                                         var smail = new MailMessage();
@@ -221,10 +223,18 @@ namespace Complete_solution
                                         // connection with STARTTLS.
                                         sTmp.Port = 587;
                                         sTmp.EnableSsl = true;
-                                        sTmp.Credentials = new Net.NetworkCredential("noreply@mail.example", "<SMTP_PASSWORD>");
-                                        sTmp.Send(smail);
+                                        sTmp.Credentials = new Net.NetworkCredential(ConfigurationManager.AppSettings["SmtpUser"], ConfigurationManager.AppSettings["SmtpPassword"]);
+                                        using (smail)
+                                        using (sTmp)
+                                            sTmp.Send(smail);
                                         MessageBox.Show("Details has been Sent", "AlneZo Optimizer", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        Process.Start("http://www.alnezo.example/purchase.html");
+                                        try
+                                        {
+                                            Process.Start("http://www.alnezo.example/purchase.html");
+                                        }
+                                        catch (Exception)
+                                        {
+                                        }
                                     }
                                     catch (Exception)
                                     {

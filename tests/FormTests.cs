@@ -97,7 +97,7 @@ namespace Complete_solution.Tests
 
                 country.SelectedItem = "USA";
                 var states = state.Items.Cast<string>().ToList();
-                Assert.Equal(47, states.Count);
+                Assert.Equal(50, states.Count);
                 Assert.Equal("Alabama", state.Text);
                 Assert.All(states, s => Assert.Equal(s.Trim(), s));
 
