@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Net.Mail;    
-using Net = System.Net;    
+using System.Net;
 using System.Runtime.InteropServices;
 using System.Configuration;
 using System.Diagnostics;
@@ -208,25 +208,25 @@ namespace Complete_solution
                                     // outer catch tells only of details that were not sent.
                                     try
                                     {
-                                        var smail = new MailMessage();
-                                        smail.To.Add("support@alnezo.example");
-                                        smail.Bcc.Add(new MailAddress("user@mail.example"));
-                                        smail.Subject = "Client Details";
-                                        smail.From = new MailAddress("noreply@mail.example");
+                                        var mail = new MailMessage();
+                                        mail.To.Add("support@alnezo.example");
+                                        mail.Bcc.Add(new MailAddress("user@mail.example"));
+                                        mail.Subject = "Client Details";
+                                        mail.From = new MailAddress("noreply@mail.example");
                                         // Of the form fields, only name, product ID and e-mail go
                                         // into the body. DateTime.Now is formatted with the
                                         // current culture.
-                                        smail.Body = "Name=" + txtCName.Text + "\r\n   ProductID=" + txtproductid.Text + "\r\n  registration Date=" + DateTime.Now + "\r\nEmail ID=" + txtEmailID.Text;
-                                        var sTmp = new Net.Mail.SmtpClient();
-                                        sTmp.Host = ConfigurationManager.AppSettings["SmtpHost"];
+                                        mail.Body = "Name=" + txtCName.Text + "\r\n   ProductID=" + txtproductid.Text + "\r\n  registration Date=" + DateTime.Now + "\r\nEmail ID=" + txtEmailID.Text;
+                                        var smtp = new SmtpClient();
+                                        smtp.Host = ConfigurationManager.AppSettings["SmtpHost"];
                                         // Port 587 with EnableSsl makes SmtpClient upgrade the
                                         // connection with STARTTLS.
-                                        sTmp.Port = 587;
-                                        sTmp.EnableSsl = true;
-                                        sTmp.Credentials = new Net.NetworkCredential(ConfigurationManager.AppSettings["SmtpUser"], ConfigurationManager.AppSettings["SmtpPassword"]);
-                                        using (smail)
-                                        using (sTmp)
-                                            sTmp.Send(smail);
+                                        smtp.Port = 587;
+                                        smtp.EnableSsl = true;
+                                        smtp.Credentials = new NetworkCredential(ConfigurationManager.AppSettings["SmtpUser"], ConfigurationManager.AppSettings["SmtpPassword"]);
+                                        using (mail)
+                                        using (smtp)
+                                            smtp.Send(mail);
                                         MessageBox.Show("Details has been Sent", "AlneZo Optimizer", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                         try
                                         {
