@@ -156,9 +156,9 @@ namespace Complete_solution
         {
             
 
-            // Allows digits and backspace (char 8); any other key is marked handled and never
+            // Allows digits and backspace; any other key is marked handled and never
             // reaches the box. char.IsDigit also accepts non-ASCII Unicode digits.
-            e.Handled = !char.IsDigit(e.KeyChar) && (e.KeyChar != (char)8);
+            e.Handled = !char.IsDigit(e.KeyChar) && (e.KeyChar != (char)Keys.Back);
         }
 
         private void cmbCountry_KeyPress(object sender, KeyPressEventArgs e)
