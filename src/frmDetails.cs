@@ -61,10 +61,10 @@ namespace Complete_solution
         string[] canadastate = new string[13];
         public string keycontact
         {
-            get { return d; }
-            set { d = value; }
+            get { return keycontactValue; }
+            set { keycontactValue = value; }
         }
-        string d;
+        string keycontactValue;
 
         private void frmDetails_Load(object sender, EventArgs e)
         {
